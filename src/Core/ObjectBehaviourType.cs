@@ -1,0 +1,8 @@
+namespace GalsaNor.Core
+{
+    public enum ObjectBehaviourType
+    {
+        Static,
+        Animated
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace GalsaNor.Core
+{
+    public class QUARONEXBaseClip : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace GalsaNor.Data
+{
+    public enum QUARONEXObjectType
+    {
+        Sprite,
+        Group
+    }
+}
